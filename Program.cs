@@ -1,4 +1,4 @@
-// The host: plays the engine's part for one script in src/, frame by frame, on the stand-in in stubs/.
+// The host: plays the engine's part for one script in src/, frame by frame.
 using System;
 using UnityEngine;
 
@@ -22,6 +22,7 @@ for (int frame = 1; frame <= frames; frame++) {
 	Time.deltaTime = seconds;
 	if (frame == 1) Send("OnTriggerEnter");
 	Send("Update");
+	Event.current.type = frame == 1 ? EventType.MouseDown : EventType.Repaint;
 	Send("OnGUI");
 	if (frame == frames && frames > 1) Send("OnTriggerExit");
 	Console.WriteLine($"frame {frame}: rotation {gameObject.transform.eulerAngles}, volume {audio.volume}, level {Application.loadedLevel}, fog {RenderSettings.fog} {RenderSettings.fogDensity}");

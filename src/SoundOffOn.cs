@@ -4,7 +4,8 @@ using UnityEngine;
 public class SoundOffOn : MonoBehaviour {
 
 	public virtual void OnGUI () {
-		// OnGUI can run several times per frame, flipping volume each call.
+		// OnGUI runs for every GUI event: flip on a click only.
+		if(Event.current.type != EventType.MouseDown) return;
 		if(GetComponent<AudioSource>().volume == 1)
 			GetComponent<AudioSource>().volume = 0;
 		else

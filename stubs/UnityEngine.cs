@@ -19,7 +19,6 @@ namespace UnityEngine {
 	public class Collider {}
 
 	public class Transform {
-		// Plain stand-in: the angles add up, in either space.
 		public Vector3 eulerAngles;
 		public void Rotate (float x, float y, float z) => eulerAngles = new Vector3(eulerAngles.x + x, eulerAngles.y + y, eulerAngles.z + z);
 		public void Rotate (Vector3 angles, Space relativeTo = Space.Self) => Rotate(angles.x, angles.y, angles.z);
@@ -51,12 +50,18 @@ namespace UnityEngine {
 		public float volume = 1;
 	}
 
+	public enum EventType { MouseDown, Repaint }
+
+	public class Event {
+		public static Event current = new Event();
+		public EventType type;
+	}
+
 	public static class Time {
 		public static float deltaTime;
 	}
 
 	public static class Application {
-		// -1 until LoadLevel; no scene is loaded, its index is kept.
 		public static int loadedLevel = -1;
 		public static void LoadLevel (int index) => loadedLevel = index;
 	}
